@@ -27,7 +27,7 @@ public class FollowTarget : MonoBehaviour
 	{
 		if ( PlayerPrefs.GetInt("change") == 1) {
 			Debug.Log ("change==1");
-			tempObj.gameObject.tag = "Traffic";
+			tempObj.tag = "Traffic";
 			PlayerPrefs.SetInt("change", 0);
 		}
 		tempObj = Nexttarget(PlayerPrefs.GetInt("NextTarget"));

@@ -18,7 +18,6 @@ public class GameObject{
 	public bool activeSelf=true;
 	public Transform transform;
 	public GameObject()=>transform=new(){gameObject=this};
-	public GameObject gameObject=>this;
 	public void SetActive(bool value)=>activeSelf=value;
 }
 public class Component{
