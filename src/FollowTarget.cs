@@ -55,8 +55,7 @@ public class FollowTarget : MonoBehaviour
 	}
 
 	GameObject Nexttarget(int n){
-		GameObject gameObj = Targets [n].gameObject; 
-		return gameObj;
+		return Targets [n].gameObject;
 	}
 
 
